@@ -86,10 +86,9 @@ public partial class RMScript : RandomMap
 
    private int _gtCurrentTrackingIndex = 1001;
    /// <summary>
-   /// 5 levels per tier across 40 levels gives 8 tiers, while the nugget arrays only hold 5
-   /// entries.
+   /// 8 levels per tier across 40 levels gives the 5 tiers that the nugget arrays hold.
    /// </summary>
-   private readonly int _gtLevelsPerTier = 5;
+   private readonly int _gtLevelsPerTier = 8;
    private readonly int _gtMaxPlayerLevel = 40;
    /// <summary>
    /// Each of these arrays holds five entries, one for each tier.
@@ -414,9 +413,9 @@ public partial class RMScript : RandomMap
       // *******************
 
       int huntableHerdSize = RandInt(6, 8);
-      // The loop starts at 1, so it places 6 * multiplier - 1 herds (5, 11 or 23), each of the
-      // same huntableHerdSize chosen once above.
-      for (int i = 1; i < 6 * m_MapSizeMultiplier; i++)
+      // Places 6 * multiplier herds (6, 12 or 24), each of the same huntableHerdSize chosen once
+      // above.
+      for (int i = 0; i < 6 * m_MapSizeMultiplier; i++)
       {
          GenericHuntingArea huntAreaA = new GenericHuntingArea(region, huntableType, huntableHerdSize);
          huntAreaA.MainArea.AddConstraint(objectiveItemConstraint);
@@ -469,9 +468,8 @@ public partial class RMScript : RandomMap
       mtLionID.AddConstraint(AvoidPlayer);
       mtLionID.AddConstraint(objectiveItemConstraint);
 
-      // The loop starts at 1, so it places 3 * multiplier - 1 groups (2, 5 or 11), one per
-      // PlaceAtLoc call.
-      for (int i = 1; i < 3 * m_MapSizeMultiplier; i++)
+      // Places 3 * multiplier groups (3, 6 or 12), one per PlaceAtLoc call.
+      for (int i = 0; i < 3 * m_MapSizeMultiplier; i++)
       {
          mtLionID.PlaceAtLoc(0, 0.5f, 0.5f, 1);
       }
@@ -557,14 +555,12 @@ public partial class RMScript : RandomMap
    } //END Main()
 
    /// <summary>
-   /// This overload always passes "Absolute", so delta replaces the field's value rather than
+   /// This overload always passes "absolute", so delta replaces the field's value rather than
    /// adding to it.
    /// </summary>
    public void TriggerEffect_ModifyProtounit(int playerID, string strUnit, ModifyProtoUnitFields field, float delta)
    {
-      // The string passed here is capitalised, while the parameter comment below lists the
-      // lowercase forms.
-      TriggerEffect_ModifyProtounit(playerID, strUnit, field, delta, "Absolute");
+      TriggerEffect_ModifyProtounit(playerID, strUnit, field, delta, "absolute");
    }
 
    // WRAPPERS FOR EFFECTS THAT DON'T HAVE BINARY PARAMETERS BY DEFAULT ==============================
@@ -597,7 +593,7 @@ public partial class RMScript : RandomMap
    // Destroy all player units.
    public void TriggerEffect_PlayerDestroyAllUnits(int playerID)
    {
-      AddTriggerEffect("Player Destroy All Buildings");
+      AddTriggerEffect("Player Destroy All Units");
       SetTriggerEffectParamInt("Player", playerID);      // Tribe whose units you want destroyed.
    }
 
