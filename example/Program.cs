@@ -1,5 +1,4 @@
 // The game's part: passes each name=value argument to the map as a variable, then runs it.
-using System;
 
 public static class Program
 {
