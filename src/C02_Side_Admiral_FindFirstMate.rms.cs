@@ -167,7 +167,7 @@ public partial class RMScript : RandomMap
       // m from them.
       Constraint objectiveItemConstraintFar  = new ClassDistanceConstraint("quest target constraint far", objectiveItemsClassID, 30.0f);
 
-      Constraint avoidClifts         = new ClassDistanceConstraint("avoid cliffs", cliffClassID, 5.0f);
+      Constraint avoidCliffs         = new ClassDistanceConstraint("avoid cliffs", cliffClassID, 5.0f);
       Constraint avoidForest         = new ClassDistanceConstraint("avoid forest", forestClassID, 5.0f);
 
       Constraint forestObjConstraint =  new TypeDistanceConstraint("forest", "resource", 4.0f);
@@ -358,7 +358,7 @@ public partial class RMScript : RandomMap
 
       forestID.AddConstraint(avoidAll);
       forestID.AddConstraint(avoidWater);
-      forestID.AddConstraint(avoidClifts);
+      forestID.AddConstraint(avoidCliffs);
       forestID.AddConstraint(forestConstraint);
       forestID.AddConstraint(forestObjConstraint);
       forestID.AddConstraint(objectiveItemConstraint);
@@ -378,7 +378,7 @@ public partial class RMScript : RandomMap
       GoldID.SetMaxDistance(XFractionToMeters(0.5f));
       GoldID.AddConstraint(avoidAll);
       GoldID.AddConstraint(avoidWater);
-      GoldID.AddConstraint(avoidClifts);
+      GoldID.AddConstraint(avoidCliffs);
       GoldID.AddConstraint(objectiveItemConstraint);
       GoldID.AddConstraint(GoldVsGold);
       GoldID.AddConstraint(AvoidQuestAreas);
@@ -398,7 +398,7 @@ public partial class RMScript : RandomMap
       StoneID.SetMaxDistance(XFractionToMeters(0.5f));
       StoneID.AddConstraint(avoidAll);
       StoneID.AddConstraint(avoidWater);
-      StoneID.AddConstraint(avoidClifts);
+      StoneID.AddConstraint(avoidCliffs);
       StoneID.AddConstraint(objectiveItemConstraint);
       StoneID.AddConstraint(StoneVsStone);
       StoneID.AddConstraint(AvoidQuestAreas);
